@@ -5,8 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Org.AhoCorasick.Trie;
-using Java.Lang.Ref;
-using Android.Content;
 
 namespace TinyPinyin
 {

@@ -373,7 +373,7 @@ namespace Org.AhoCorasick.Trie.Handler {
 		/// </summary>
 		bool global::Org.AhoCorasick.Trie.Handler.IPayloadEmitHandler.Emit (global::Org.AhoCorasick.Trie.PayloadEmit p0)
 		{
-			return Emit (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Org.AhoCorasick.Trie.PayloadEmit<global::Java.Lang.Object>> (p0));
+			return Emit (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Org.AhoCorasick.Trie.PayloadEmit> (p0));
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("org/ahocorasick/trie/handler/PayloadEmitDelegateHandler", typeof (PayloadEmitDelegateHandler));
