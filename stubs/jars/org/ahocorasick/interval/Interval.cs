@@ -5,10 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using StandIn;
 
-namespace org.ahocorasick.interval
-{
-	public interface Intervalable
-	{
+namespace org.ahocorasick.interval {
+	public interface Intervalable {
 		int getStart ();
 		int getEnd ();
 		int size ();
@@ -16,8 +14,7 @@ namespace org.ahocorasick.interval
 	}
 
 	// Positions start to end, both included; Emit and PayloadEmit derive from it.
-	public class Interval : Intervalable
-	{
+	public class Interval : Intervalable {
 		readonly int start, end;
 
 		public Interval (int start, int end) { this.start = start; this.end = end; }
@@ -33,14 +30,12 @@ namespace org.ahocorasick.interval
 		}
 	}
 
-	public class IntervalableComparatorByPosition
-	{
+	public class IntervalableComparatorByPosition {
 		public int compare (object intervalable, object intervalable2) =>
 			Calls.Start (intervalable).CompareTo (Calls.Start (intervalable2));
 	}
 
-	public class IntervalableComparatorBySize
-	{
+	public class IntervalableComparatorBySize {
 		// Larger size first; the tie-break by start is our simplest reading.
 		public int compare (object intervalable, object intervalable2)
 		{
@@ -50,8 +45,7 @@ namespace org.ahocorasick.interval
 	}
 
 	// Intervals may be a caller's own objects, so they are only read through the VM.
-	static class Calls
-	{
+	static class Calls {
 		internal static int Start (object? i) => (int) Vm.Call (i!, "getStart", "()I")!;
 		internal static int End (object? i) => (int) Vm.Call (i!, "getEnd", "()I")!;
 		internal static int Size (object? i) => (int) Vm.Call (i!, "size", "()I")!;

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using StandIn;
 
-namespace org.ahocorasick.interval
-{
+namespace org.ahocorasick.interval {
 	// A node of a centered interval tree: intervals wholly left or right of its point go to the children.
-	public class IntervalNode
-	{
+	public class IntervalNode {
 		readonly IntervalNode? left, right;
 		readonly int point;
 		readonly List<object?> intervals = new ();

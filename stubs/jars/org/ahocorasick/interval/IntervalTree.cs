@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using StandIn;
 
-namespace org.ahocorasick.interval
-{
-	public class IntervalTree
-	{
+namespace org.ahocorasick.interval {
+	public class IntervalTree {
 		readonly IntervalNode root;
 
 		public IntervalTree (IList<object?> intervals) { root = new IntervalNode (intervals); }

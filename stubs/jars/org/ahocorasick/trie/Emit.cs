@@ -1,22 +1,17 @@
 // Stand-in replacement of the Java classes org.ahocorasick.trie.Emit, PayloadEmit and Payload, written from the bindings.
 using org.ahocorasick.interval;
 
-namespace org.ahocorasick.trie
-{
+namespace org.ahocorasick.trie {
 	// One match of a Trie: where it lies in the text (end is the index of its last character) and its keyword.
-	public class Emit : Interval
-	{
+	public class Emit : Interval {
 		readonly string keyword;
 
 		public Emit (int start, int end, string keyword) : base (start, end) { this.keyword = keyword; }
 		public string getKeyword () => keyword;
-		public string toString () => getStart () + ":" + getEnd () + "=" + keyword;
-		public override string ToString () => toString ();
 	}
 
 	// One match of a PayloadTrie: like Emit, plus the payload stored with the keyword.
-	public class PayloadEmit : Interval
-	{
+	public class PayloadEmit : Interval {
 		readonly string keyword;
 		readonly object? payload;
 
@@ -31,8 +26,7 @@ namespace org.ahocorasick.trie
 	}
 
 	// A keyword with the data stored for it.
-	public class Payload
-	{
+	public class Payload {
 		readonly string keyword;
 		readonly object? data;
 

@@ -2,11 +2,9 @@
 using System.Collections.Generic;
 using System.Linq;
 
-namespace org.ahocorasick.trie
-{
+namespace org.ahocorasick.trie {
 	// A node of the keyword trie: its children by character, its failure link and the emits it reports.
-	public class PayloadState
-	{
+	public class PayloadState {
 		readonly int depth;
 		readonly Dictionary<char, PayloadState> success = new ();
 		readonly List<object?> emits = new ();
@@ -55,8 +53,7 @@ namespace org.ahocorasick.trie
 	}
 
 	// The state of a plain keyword trie: the same engine, its emits are keyword strings.
-	public class State : PayloadState
-	{
+	public class State : PayloadState {
 		public State () : base (0) { }
 		public State (int depth) : base (depth) { }
 		protected override PayloadState NewChild (int depth) => new State (depth);

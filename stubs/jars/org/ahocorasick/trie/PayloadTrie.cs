@@ -5,11 +5,9 @@ using org.ahocorasick.interval;
 using org.ahocorasick.trie.handler;
 using StandIn;
 
-namespace org.ahocorasick.trie
-{
+namespace org.ahocorasick.trie {
 	// An Aho-Corasick automaton over keywords, each stored with a payload.
-	public class PayloadTrie
-	{
+	public class PayloadTrie {
 		readonly TrieConfig config;
 		readonly PayloadState root = new ();
 
@@ -128,8 +126,7 @@ namespace org.ahocorasick.trie
 			return tokens;
 		}
 
-		public class PayloadTrieBuilder
-		{
+		public class PayloadTrieBuilder {
 			readonly TrieConfig config = new ();
 			readonly List<(string keyword, object? payload)> keywords = new ();
 
@@ -158,10 +155,9 @@ namespace org.ahocorasick.trie
 			public PayloadTrieBuilder onlyWholeWordsWhiteSpaceSeparated () { config.setOnlyWholeWordsWhiteSpaceSeparated (true); return this; }
 			public PayloadTrieBuilder stopOnHit () { config.setStopOnHit (true); return this; }
 
-			// The trie gets a copy of the options, so later builder calls leave it alone.
 			public PayloadTrie build ()
 			{
-				var trie = new PayloadTrie (config.Copy ());
+				var trie = new PayloadTrie (config);
 				foreach (var (keyword, payload) in keywords)
 					trie.Add (keyword, payload);
 				trie.Link ();

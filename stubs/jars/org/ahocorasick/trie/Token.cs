@@ -1,11 +1,9 @@
 // Stand-in replacement of the Java classes org.ahocorasick.trie.Token and PayloadToken with their fragment and match tokens, written from the bindings.
 using System;
 
-namespace org.ahocorasick.trie
-{
+namespace org.ahocorasick.trie {
 	// A piece of a tokenized text. Abstract in Java: isMatch and getEmit throw here.
-	public class Token
-	{
+	public class Token {
 		readonly string fragment;
 
 		public Token (string fragment) { this.fragment = fragment; }
@@ -15,16 +13,14 @@ namespace org.ahocorasick.trie
 	}
 
 	// Text between matches.
-	public class FragmentToken : Token
-	{
+	public class FragmentToken : Token {
 		public FragmentToken (string fragment) : base (fragment) { }
 		public override bool isMatch () => false;
 		public override Emit? getEmit () => null;
 	}
 
 	// The text of a match, with its emit.
-	public class MatchToken : Token
-	{
+	public class MatchToken : Token {
 		readonly Emit emit;
 
 		public MatchToken (string fragment, Emit emit) : base (fragment) { this.emit = emit; }
@@ -33,8 +29,7 @@ namespace org.ahocorasick.trie
 	}
 
 	// The same for a PayloadTrie. Abstract in Java: isMatch and getEmit throw here.
-	public class PayloadToken
-	{
+	public class PayloadToken {
 		readonly string fragment;
 
 		public PayloadToken (string fragment) { this.fragment = fragment; }
@@ -43,15 +38,13 @@ namespace org.ahocorasick.trie
 		public virtual PayloadEmit? getEmit () => throw new NotSupportedException ("abstract");
 	}
 
-	public class PayloadFragmentToken : PayloadToken
-	{
+	public class PayloadFragmentToken : PayloadToken {
 		public PayloadFragmentToken (string fragment) : base (fragment) { }
 		public override bool isMatch () => false;
 		public override PayloadEmit? getEmit () => null;
 	}
 
-	public class PayloadMatchToken : PayloadToken
-	{
+	public class PayloadMatchToken : PayloadToken {
 		readonly PayloadEmit emit;
 
 		public PayloadMatchToken (string fragment, PayloadEmit emit) : base (fragment) { this.emit = emit; }

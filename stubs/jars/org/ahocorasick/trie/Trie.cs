@@ -5,11 +5,9 @@ using org.ahocorasick.interval;
 using org.ahocorasick.trie.handler;
 using StandIn;
 
-namespace org.ahocorasick.trie
-{
+namespace org.ahocorasick.trie {
 	// A trie of plain keywords: a PayloadTrie with null payloads, its emits turned into Emits.
-	public class Trie
-	{
+	public class Trie {
 		readonly PayloadTrie trie;
 
 		internal Trie (PayloadTrie trie) { this.trie = trie; }
@@ -45,8 +43,7 @@ namespace org.ahocorasick.trie
 				? new MatchToken (m.getFragment (), ToEmit (m.getEmit ()))
 				: (object?) new FragmentToken (((PayloadToken) o!).getFragment ())).ToList ();
 
-		public class TrieBuilder
-		{
+		public class TrieBuilder {
 			readonly PayloadTrie.PayloadTrieBuilder inner = new ();
 
 			public TrieBuilder addKeyword (string? keyword) { inner.addKeyword (keyword); return this; }

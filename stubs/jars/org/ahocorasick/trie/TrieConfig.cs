@@ -1,9 +1,7 @@
 // Stand-in replacement of the Java class org.ahocorasick.trie.TrieConfig, written from the bindings.
-namespace org.ahocorasick.trie
-{
+namespace org.ahocorasick.trie {
 	// The options of a trie.
-	public class TrieConfig
-	{
+	public class TrieConfig {
 		bool allowOverlaps = true, caseInsensitive, onlyWholeWords, onlyWholeWordsWhiteSpaceSeparated, stopOnHit;
 
 		public bool isAllowOverlaps () => allowOverlaps;
@@ -19,6 +17,5 @@ namespace org.ahocorasick.trie
 
 		public bool isStopOnHit () => stopOnHit;
 		public void setStopOnHit (bool stopOnHit) => this.stopOnHit = stopOnHit;
-		internal TrieConfig Copy () => (TrieConfig) MemberwiseClone ();
 	}
 }

@@ -7,125 +7,124 @@ using System.Linq;
 using org.ahocorasick.trie;
 using StandIn;
 
-namespace com.github.promeg.pinyinhelper;
+namespace com.github.promeg.pinyinhelper {
 
-public class Pinyin
-{
-	Pinyin () {}
+	public class Pinyin {
+		Pinyin () {}
 
-	static Config? config;
-	static List<object?>? dicts;
-	static SegmentationSelector? selector;
-	static Trie? trieDict;
+		static Config? config;
+		static List<object?>? dicts;
+		static SegmentationSelector? selector;
+		static Trie? trieDict;
 
-	// Char readings from Debian's rime-data-luna-pinyin, read at first use.
-	static readonly Lazy<Dictionary<char, string>> readings = new (ReadLuna);
+		// Char readings from Debian's rime-data-luna-pinyin, read at first use.
+		static readonly Lazy<Dictionary<char, string>> readings = new (ReadLuna);
 
-	public static Config newConfig () => new Config ();
+		public static Config newConfig () => new Config ();
 
-	public static void init (Config? config)
-	{
-		Pinyin.config = config;
-		dicts = config == null ? null : new List<object?> (config.dicts);
-		selector = config?.selector;
-		trieDict = null;
-		var words = new HashSet<object?> ();
-		foreach (var d in dicts ?? [])
-			if (Vm.Call (d!, "words", "()Ljava/util/Set;") is IEnumerable<object?> w)
-				words.UnionWith (w.OfType<string> ().Where (s => s.Length > 0));
-		if (words.Count > 0)
-			trieDict = Trie.builder ().addKeywords (words).build ();
-	}
-
-	public static void add (PinyinDict dict) => init ((config ?? newConfig ()).with (dict));
-
-	public static IList<object?>? getPinyinDicts () => dicts;
-	public static SegmentationSelector? getSelector () => selector;
-	public static Trie? getTrieDict () => trieDict;
-
-	public static bool isChinese (char c) => readings.Value.ContainsKey (c);
-
-	public static string toPinyin (char c) => readings.Value.TryGetValue (c, out var py) ? py : c.ToString ();
-
-	public static string toPinyin (char c, PinyinRules? rules) => rules?.CharRule (c) ?? toPinyin (c);
-
-	public static string? toPinyin (string? str, string? separator) => toPinyin (str, separator, null);
-
-	// Dictionary and rule words found by the tries and picked by the selector; plain chars between them.
-	public static string? toPinyin (string? str, string? separator, PinyinRules? rules)
-	{
-		if (string.IsNullOrEmpty (str))
-			return str;
-		var emits = new List<object?> ();
-		if (trieDict != null)
-			emits.AddRange (trieDict.parseText (str));
-		if (rules != null && rules.Words.Count > 0)
-			emits.AddRange (Trie.builder ().addKeywords (new List<object?> (rules.Words)).build ().parseText (str));
-		var chosen = emits.Count == 0 ? emits
-			: (IList<object?>?) Vm.Call (selector ?? new LongestFirstSelector (), "select", "(Ljava/util/Collection;)Ljava/util/List;", emits) ?? [];
-		var units = new List<string?> ();
-		int pos = 0;
-		foreach (var em in chosen.Cast<Emit> ().OrderBy (x => x.getStart ())) {
-			int start = em.getStart (), end = em.getEnd ();
-			if (start < pos || end < start || end >= str.Length)
-				continue;
-			var word = str.Substring (start, end - start + 1);
-			var py = rules?.WordRule (word) is { } rule ? [rule] : DictPinyin (word);
-			if (py == null)
-				continue; // no dict reads it: its chars go one by one
-			for (; pos < start; pos++)
-				units.Add (toPinyin (str [pos], rules));
-			units.AddRange (py);
-			pos = end + 1;
-		}
-		for (; pos < str.Length; pos++)
-			units.Add (toPinyin (str [pos], rules));
-		return string.Join (separator, units);
-	}
-
-	// The syllables from the first dict that knows the word.
-	static string[]? DictPinyin (string word)
-	{
-		foreach (var d in dicts ?? [])
-			if (Vm.Call (d!, "toPinyin", "(Ljava/lang/String;)[Ljava/lang/String;", word) is string[] py)
-				return py;
-		return null;
-	}
-
-	// Body lines "text<TAB>code[<TAB>weight]" after the "..." header end; per char the highest percentage wins, else the first.
-	static Dictionary<char, string> ReadLuna ()
-	{
-		var path = Environment.GetEnvironmentVariable ("RIME_LUNA_PINYIN_DICT") ?? "/usr/share/rime-data/luna_pinyin.dict.yaml";
-		var best = new Dictionary<char, (string code, double pct)> ();
-		bool body = false;
-		foreach (var line in File.ReadLines (path)) {
-			if (!body) {
-				body = line.TrimEnd () == "...";
-				continue;
-			}
-			var f = line.Split ('\t');
-			if (f.Length < 2 || f [0].Length != 1 || line.StartsWith ('#'))
-				continue;
-			double pct = f.Length > 2 && f [2].Trim ().EndsWith ('%')
-				&& double.TryParse (f [2].Trim ().TrimEnd ('%'), NumberStyles.Float, CultureInfo.InvariantCulture, out var p) ? p : -1;
-			if (!best.TryGetValue (f [0] [0], out var b) || pct > b.pct)
-				best [f [0] [0]] = (f [1].Trim (), pct);
-		}
-		return best.ToDictionary (kv => kv.Key, kv => kv.Value.code.ToUpperInvariant ());
-	}
-
-	public class Config
-	{
-		internal readonly List<object?> dicts = new ();
-		internal readonly SegmentationSelector selector = new LongestFirstSelector ();
-
-		internal Config () {}
-
-		public Config with (PinyinDict dict)
+		public static void init (Config? config)
 		{
-			if (dict != null)
-				dicts.Add (dict);
-			return this;
+			Pinyin.config = config;
+			dicts = config == null ? null : new List<object?> (config.dicts);
+			selector = config?.selector;
+			trieDict = null;
+			var words = new HashSet<object?> ();
+			foreach (var d in dicts ?? [])
+				if (Vm.Call (d!, "words", "()Ljava/util/Set;") is IEnumerable<object?> w)
+					words.UnionWith (w.OfType<string> ().Where (s => s.Length > 0));
+			if (words.Count > 0)
+				trieDict = Trie.builder ().addKeywords (words).build ();
+		}
+
+		public static void add (PinyinDict dict) => init ((config ?? newConfig ()).with (dict));
+
+		public static IList<object?>? getPinyinDicts () => dicts;
+		public static SegmentationSelector? getSelector () => selector;
+		public static Trie? getTrieDict () => trieDict;
+
+		public static bool isChinese (char c) => readings.Value.ContainsKey (c);
+
+		public static string toPinyin (char c) => readings.Value.TryGetValue (c, out var py) ? py : c.ToString ();
+
+		public static string toPinyin (char c, PinyinRules? rules) => rules?.CharRule (c) ?? toPinyin (c);
+
+		public static string? toPinyin (string? str, string? separator) => toPinyin (str, separator, null);
+
+		// Dictionary and rule words found by the tries and picked by the selector; plain chars between them.
+		public static string? toPinyin (string? str, string? separator, PinyinRules? rules)
+		{
+			if (string.IsNullOrEmpty (str))
+				return str;
+			var emits = new List<object?> ();
+			if (trieDict != null)
+				emits.AddRange (trieDict.parseText (str));
+			if (rules != null && rules.Words.Count > 0)
+				emits.AddRange (Trie.builder ().addKeywords (new List<object?> (rules.Words)).build ().parseText (str));
+			var chosen = emits.Count == 0 ? emits
+				: (IList<object?>?) Vm.Call (selector ?? new LongestFirstSelector (), "select", "(Ljava/util/Collection;)Ljava/util/List;", emits) ?? [];
+			var units = new List<string?> ();
+			int pos = 0;
+			foreach (var em in chosen.Cast<Emit> ().OrderBy (x => x.getStart ())) {
+				int start = em.getStart (), end = em.getEnd ();
+				if (start < pos || end < start || end >= str.Length)
+					continue;
+				var word = str.Substring (start, end - start + 1);
+				var py = rules?.WordRule (word) is { } rule ? [rule] : DictPinyin (word);
+				if (py == null)
+					continue; // no dict reads it: its chars go one by one
+				for (; pos < start; pos++)
+					units.Add (toPinyin (str [pos], rules));
+				units.AddRange (py);
+				pos = end + 1;
+			}
+			for (; pos < str.Length; pos++)
+				units.Add (toPinyin (str [pos], rules));
+			return string.Join (separator, units);
+		}
+
+		// The syllables from the first dict that knows the word.
+		static string[]? DictPinyin (string word)
+		{
+			foreach (var d in dicts ?? [])
+				if (Vm.Call (d!, "toPinyin", "(Ljava/lang/String;)[Ljava/lang/String;", word) is string[] py)
+					return py;
+			return null;
+		}
+
+		// Body lines "text<TAB>code[<TAB>weight]" after the "..." header end; per char the highest percentage wins, else the first.
+		static Dictionary<char, string> ReadLuna ()
+		{
+			var path = Environment.GetEnvironmentVariable ("RIME_LUNA_PINYIN_DICT") ?? "/usr/share/rime-data/luna_pinyin.dict.yaml";
+			var best = new Dictionary<char, (string code, double pct)> ();
+			bool body = false;
+			foreach (var line in File.ReadLines (path)) {
+				if (!body) {
+					body = line.TrimEnd () == "...";
+					continue;
+				}
+				var f = line.Split ('\t');
+				if (f.Length < 2 || f [0].Length != 1 || line.StartsWith ('#'))
+					continue;
+				double pct = f.Length > 2 && f [2].Trim ().EndsWith ('%')
+					&& double.TryParse (f [2].Trim ().TrimEnd ('%'), NumberStyles.Float, CultureInfo.InvariantCulture, out var p) ? p : -1;
+				if (!best.TryGetValue (f [0] [0], out var b) || pct > b.pct)
+					best [f [0] [0]] = (f [1].Trim (), pct);
+			}
+			return best.ToDictionary (kv => kv.Key, kv => kv.Value.code.ToUpperInvariant ());
+		}
+
+		public class Config {
+			internal readonly List<object?> dicts = new ();
+			internal readonly SegmentationSelector selector = new LongestFirstSelector ();
+
+			internal Config () {}
+
+			public Config with (PinyinDict dict)
+			{
+				if (dict != null)
+					dicts.Add (dict);
+				return this;
+			}
 		}
 	}
 }

@@ -5,31 +5,25 @@ using System.Linq;
 using org.ahocorasick.interval;
 using StandIn;
 
-namespace org.ahocorasick.trie.handler
-{
-	public interface EmitHandler
-	{
+namespace org.ahocorasick.trie.handler {
+	public interface EmitHandler {
 		bool emit (Emit emit);
 	}
 
-	public interface StatefulEmitHandler : EmitHandler
-	{
+	public interface StatefulEmitHandler : EmitHandler {
 		IList<object?> getEmits ();
 	}
 
-	public interface PayloadEmitHandler
-	{
+	public interface PayloadEmitHandler {
 		bool emit (PayloadEmit emit);
 	}
 
-	public interface StatefulPayloadEmitHandler : PayloadEmitHandler
-	{
+	public interface StatefulPayloadEmitHandler : PayloadEmitHandler {
 		IList<object?> getEmits ();
 	}
 
 	// Hands each PayloadEmit on to an EmitHandler as a plain Emit.
-	public class PayloadEmitDelegateHandler : PayloadEmitHandler
-	{
+	public class PayloadEmitDelegateHandler : PayloadEmitHandler {
 		readonly EmitHandler handler;
 
 		public PayloadEmitDelegateHandler (EmitHandler handler) { this.handler = handler; }
@@ -37,8 +31,7 @@ namespace org.ahocorasick.trie.handler
 	}
 
 	// The same for a StatefulEmitHandler, whose emits it reports as its own.
-	public class StatefulPayloadEmitDelegateHandler : StatefulPayloadEmitHandler
-	{
+	public class StatefulPayloadEmitDelegateHandler : StatefulPayloadEmitHandler {
 		readonly StatefulEmitHandler handler;
 
 		public StatefulPayloadEmitDelegateHandler (StatefulEmitHandler handler) { this.handler = handler; }
@@ -53,8 +46,7 @@ namespace org.ahocorasick.trie.handler
 	}
 
 	// Abstract in Java: keeps the emits that a subclass's emit adds; emit itself throws here.
-	public class AbstractStatefulPayloadEmitHandler : StatefulPayloadEmitHandler
-	{
+	public class AbstractStatefulPayloadEmitHandler : StatefulPayloadEmitHandler {
 		readonly List<object?> emits = new ();
 
 		public void addEmit (PayloadEmit emit) => emits.Add (emit);
@@ -62,8 +54,7 @@ namespace org.ahocorasick.trie.handler
 		public virtual bool emit (PayloadEmit emit) => throw new NotSupportedException ("abstract");
 	}
 
-	static class Relay
-	{
+	static class Relay {
 		// The handler may be a caller's own, so it is called through the VM.
 		internal static bool Pass (object handler, PayloadEmit e) =>
 			(bool) Vm.Call (handler, "emit", "(Lorg/ahocorasick/trie/Emit;)Z", new Emit (e.getStart (), e.getEnd (), e.getKeyword ()))!;
