@@ -29,6 +29,8 @@ public class AhoCorasickTests {
 		Assert.Equal (["sugar:10-14"], Found (Trie.Builder ().AddKeyword ("sugar").OnlyWholeWords ().Build ().ParseText ("sugarcane sugar")));
 		Assert.Equal (["sugar:0-4", "sugar:7-11"], Found (Trie.Builder ().AddKeyword ("sugar").OnlyWholeWords ().Build ().ParseText ("sugar, sugar")));
 		Assert.Equal (["sugar:7-11"], Found (Trie.Builder ().AddKeyword ("sugar").OnlyWholeWordsWhiteSpaceSeparated ().Build ().ParseText ("sugar, sugar")));
+		Assert.Equal (["cat:0-2", "cat:6-8"], Found (Trie.Builder ().AddKeyword ("cat").OnlyWholeWords ().Build ().ParseText ("cat1 2cat")));
+		Assert.Equal (2, PayloadTrie.Builder ()!.AddKeyword ("cat")!.OnlyWholeWords ()!.Build ()!.ParseText ("cat1 2cat")!.Count);
 
 		// Of overlapping matches the longer stays, then the earlier.
 		Assert.Equal (["bcd:1-3"], Found (Trie.Builder ().AddKeywords ("ab", "bcd", "cd").IgnoreOverlaps ().Build ().ParseText ("abcd")));
@@ -57,13 +59,13 @@ public class AhoCorasickTests {
 		Assert.Null (tokens [0].Emit);
 	}
 
-	class Collector : Java.Lang.Object, IStatefulEmitHandler {
+	class Collector (string refused = "") : Java.Lang.Object, IStatefulEmitHandler {
 		public IList<Emit?>? Emits { get; } = new List<Emit?> ();
 
 		public bool Emit (Emit? emit)
 		{
 			Emits!.Add (emit);
-			return true;
+			return emit!.Keyword != refused;
 		}
 	}
 
@@ -78,6 +80,14 @@ public class AhoCorasickTests {
 		var stateful = new Collector ();
 		var result = trie.ParseText ("ushers", (IStatefulEmitHandler) stateful)!.ToList ();
 		Assert.Equal (stateful.Emits!, result!);
+
+		// With StopOnHit the first emit that the handler takes ends the parse; a refused one does not.
+		var picky = new Collector ("she");
+		Heroes ().StopOnHit ().Build ().ParseText ("ushers", (IEmitHandler) picky);
+		Assert.Equal (["she:1-3", "he:2-3"], Found (picky.Emits!.Select (e => e!)));
+		var payloadPicky = new Collector ("she");
+		PayloadTrie.Builder ()!.AddKeywords (new [] { "he", "she", "hers" })!.StopOnHit ()!.Build ()!.ParseText ("ushers", new PayloadEmitDelegateHandler (payloadPicky));
+		Assert.Equal (["she:1-3", "he:2-3"], Found (payloadPicky.Emits!.Select (e => e!)));
 	}
 
 	class Tag : Java.Lang.Object {
@@ -101,6 +111,8 @@ public class AhoCorasickTests {
 		Assert.Equal (["cat:2-4", "at:3-4"], emits.Select (e => $"{e.Keyword}:{e.Start}-{e.End}"));
 		Assert.Same (tag, emits [0].Payload);
 		Assert.Null (emits [1].Payload);
+		var added = PayloadTrie.Builder ()!.AddKeywords (new object [] { new Payload ("cat", tag), "at" })!.Build ()!;
+		Assert.Equal (emits.Select (e => (e.Keyword, e.Payload)), added.ParseText ("a cat")!.Cast<PayloadEmit> ().Select (e => (e.Keyword, e.Payload)));
 		Assert.True (trie.ContainsMatch ("cat"));
 		Assert.Same (tag, trie.FirstMatch ("cat")!.Payload);
 		Assert.Equal (["a ", "cat"], trie.Tokenize ("a cat")!.Cast<PayloadToken> ().Select (t => t.Fragment));
@@ -128,8 +140,9 @@ public class AhoCorasickTests {
 		Assert.Equal (1, a.Depth);
 		Assert.Same (a, root.AddState (new Character ('a')));
 		Assert.Same (a, root.NextState (new Character ('a')));
-		Assert.Null (root.NextState (new Character ('z')));
-		Assert.Same (root, root.NextStateIgnoreRootState (new Character ('z')));
+		Assert.Same (root, root.NextState (new Character ('z')));
+		Assert.Null (root.NextStateIgnoreRootState (new Character ('z')));
+		Assert.Null (a.NextState (new Character ('z')));
 		Assert.Null (a.NextStateIgnoreRootState (new Character ('z')));
 
 		var ab = root.AddState ("ab");
@@ -149,8 +162,8 @@ public class AhoCorasickTests {
 		p.AddEmit (payload);
 		Assert.Same (payload, p.Emit ().Cast<Payload> ().Single ());
 		Assert.Equal ("p", payload.Keyword);
-		Assert.Same (payloadRoot, payloadRoot.NextStateIgnoreRootState (new Character ('z')));
-		Assert.Null (payloadRoot.NextState (new Character ('z')));
+		Assert.Same (payloadRoot, payloadRoot.NextState (new Character ('z')));
+		Assert.Null (payloadRoot.NextStateIgnoreRootState (new Character ('z')));
 		p.SetFailure (payloadRoot);
 		Assert.Same (payloadRoot, p.Failure ());
 		Assert.Equal ([p], payloadRoot.States.Cast<PayloadState> ());

@@ -26,10 +26,10 @@ namespace org.ahocorasick.trie {
 			return next;
 		}
 
-		public PayloadState? nextState (char character) => success.TryGetValue (character, out var next) ? next : null;
-
 		// The root stays put on an unknown character; any other state gives null.
-		public PayloadState? nextStateIgnoreRootState (char character) => nextState (character) ?? (depth == 0 ? this : null);
+		public PayloadState? nextState (char character) => nextStateIgnoreRootState (character) ?? (depth == 0 ? this : null);
+
+		public PayloadState? nextStateIgnoreRootState (char character) => success.TryGetValue (character, out var next) ? next : null;
 
 		public PayloadState? failure () => failureState;
 		public void setFailure (PayloadState failState) => failureState = failState;

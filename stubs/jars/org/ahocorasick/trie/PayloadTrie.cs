@@ -36,29 +36,31 @@ namespace org.ahocorasick.trie {
 			while (queue.Count > 0) {
 				var state = queue.Dequeue ();
 				foreach (var c in state.getTransitions ().Cast<char> ()) {
-					var target = state.nextState (c)!;
+					var target = state.nextStateIgnoreRootState (c)!;
 					queue.Enqueue (target);
 					var f = state.failure ()!;
-					while (f.nextStateIgnoreRootState (c) == null)
+					while (f.nextState (c) == null)
 						f = f.failure ()!;
-					var failState = f.nextStateIgnoreRootState (c)!;
+					var failState = f.nextState (c)!;
 					target.setFailure (failState);
 					target.addEmit (failState.emit ());
 				}
 			}
 		}
 
-		public ICollection<object?> parseText (string? text)
+		public ICollection<object?> parseText (string? text) => Parse (text, config.isStopOnHit ());
+
+		List<object?> Parse (string? text, bool stopOnHit)
 		{
 			text ??= "";
 			var emits = new List<object?> ();
 			var state = root;
 			for (int i = 0; i < text.Length; i++) {
 				char c = Fold (text [i]);
-				var next = state.nextStateIgnoreRootState (c);
+				var next = state.nextState (c);
 				while (next == null) {
 					state = state.failure ()!;
-					next = state.nextStateIgnoreRootState (c);
+					next = state.nextState (c);
 				}
 				state = next;
 				foreach (var p in state.emit ().Cast<Payload> ()) {
@@ -66,7 +68,7 @@ namespace org.ahocorasick.trie {
 					if (!Keep (text, e))
 						continue;
 					emits.Add (e);
-					if (config.isStopOnHit ())
+					if (stopOnHit)
 						return emits;
 				}
 			}
@@ -81,7 +83,7 @@ namespace org.ahocorasick.trie {
 		{
 			int before = e.getStart () - 1, after = e.getEnd () + 1;
 			if (config.isOnlyWholeWords ()
-					&& (before >= 0 && char.IsLetterOrDigit (text [before]) || after < text.Length && char.IsLetterOrDigit (text [after])))
+					&& (before >= 0 && char.IsLetter (text [before]) || after < text.Length && char.IsLetter (text [after])))
 				return false;
 			if (config.isOnlyWholeWordsWhiteSpaceSeparated ()
 					&& (before >= 0 && !char.IsWhiteSpace (text [before]) || after < text.Length && !char.IsWhiteSpace (text [after])))
@@ -97,11 +99,12 @@ namespace org.ahocorasick.trie {
 			return Calls.AsList (Vm.Call (emitHandler, "getEmits", "()Ljava/util/List;"));
 		}
 
-		// Each emit goes to the handler; the boolean it returns is not used.
+		// Each emit goes to the handler; with StopOnHit, the first one that it takes ends the parse.
 		void Hand (string? text, object emitHandler)
 		{
-			foreach (var e in parseText (text))
-				Vm.Call (emitHandler, "emit", "(Lorg/ahocorasick/trie/PayloadEmit;)Z", e);
+			foreach (var e in Parse (text, false))
+				if ((bool) Vm.Call (emitHandler, "emit", "(Lorg/ahocorasick/trie/PayloadEmit;)Z", e)! && config.isStopOnHit ())
+					return;
 		}
 
 		public PayloadEmit? firstMatch (string? text) => (PayloadEmit?) parseText (text).FirstOrDefault ();
@@ -143,7 +146,10 @@ namespace org.ahocorasick.trie {
 			public PayloadTrieBuilder addKeywords (ICollection<object?> keywords)
 			{
 				foreach (var k in keywords ?? new List<object?> ())
-					addKeyword (k as string);
+					if (k is Payload p)
+						addKeyword (p.getKeyword (), p.getData ());
+					else
+						addKeyword (k as string);
 				return this;
 			}
 

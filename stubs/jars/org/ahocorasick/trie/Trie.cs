@@ -20,19 +20,12 @@ namespace org.ahocorasick.trie {
 		}
 
 		public ICollection<object?> parseText (string? text) => trie.parseText (text).Select (e => (object?) ToEmit (e)).ToList ();
-		public void parseText (string? text, EmitHandler emitHandler) => Hand (text, emitHandler);
+		public void parseText (string? text, EmitHandler emitHandler) => trie.parseText (text, new PayloadEmitDelegateHandler (emitHandler));
 
 		public ICollection<object?>? parseText (string? text, StatefulEmitHandler emitHandler)
 		{
-			Hand (text, emitHandler);
+			parseText (text, (EmitHandler) emitHandler);
 			return Calls.AsList (Vm.Call (emitHandler, "getEmits", "()Ljava/util/List;"));
-		}
-
-		// Each emit goes to the handler; the boolean it returns is not used.
-		void Hand (string? text, object emitHandler)
-		{
-			foreach (var e in parseText (text))
-				Vm.Call (emitHandler, "emit", "(Lorg/ahocorasick/trie/Emit;)Z", e);
 		}
 
 		public Emit? firstMatch (string? text) { var e = trie.firstMatch (text); return e == null ? null : ToEmit (e); }
