@@ -15,6 +15,10 @@ public class PinyinTests {
 		};
 	}
 
+	class BankDict : PinyinMapDict {
+		public override IDictionary<string, string []> Mapping () => new Dictionary<string, string []> { ["银行"] = ["yin", "hang"] };
+	}
+
 	public PinyinTests () => PinyinHelper.Init (null!);
 
 	[Fact]
@@ -22,6 +26,8 @@ public class PinyinTests {
 	{
 		Assert.Equal ("ZHONG", PinyinHelper.GetPinyin ('中'));
 		Assert.Equal ("LV", PinyinHelper.GetPinyin ('绿'));
+		Assert.Equal ("XUE", PinyinHelper.GetPinyin ('学'));
+		Assert.Equal ("HAN", PinyinHelper.GetPinyin ('汉'));
 		Assert.Equal ("a", PinyinHelper.GetPinyin ('a'));
 		Assert.True (PinyinHelper.IsChinese ('中'));
 		Assert.False (PinyinHelper.IsChinese ('a'));
@@ -61,6 +67,9 @@ public class PinyinTests {
 
 		PinyinHelper.Add (dict);
 		Assert.Equal ("CHONG,QING", PinyinHelper.GetPinyin ("重庆", ","));
+
+		PinyinHelper.Init (PinyinHelper.NewConfig ().With (new BankDict ()));
+		Assert.Equal ("ZHONG,GUO,YIN,HANG", PinyinHelper.GetPinyin ("中国银行", ","));
 	}
 
 	[Fact]

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
 using org.ahocorasick.trie;
 using StandIn;
 
@@ -17,8 +18,8 @@ namespace com.github.promeg.pinyinhelper {
 		static SegmentationSelector? selector;
 		static Trie? trieDict;
 
-		// Char readings from Debian's rime-data-luna-pinyin, read at first use.
-		static readonly Lazy<Dictionary<char, string>> readings = new (ReadLuna);
+		// Char readings from Debian's golang-github-mozillazg-go-pinyin-dev, read at first use.
+		static readonly Lazy<Dictionary<char, string>> readings = new (ReadGoPinyin);
 
 		public static Config newConfig () => new Config ();
 
@@ -82,35 +83,29 @@ namespace com.github.promeg.pinyinhelper {
 			return string.Join (separator, units);
 		}
 
-		// The syllables from the first dict that knows the word.
+		// The syllables from the first dict that knows the word, upper-cased as the table's are.
 		static string[]? DictPinyin (string word)
 		{
 			foreach (var d in dicts ?? [])
 				if (Vm.Call (d!, "toPinyin", "(Ljava/lang/String;)[Ljava/lang/String;", word) is string[] py)
-					return py;
+					return py.Select (s => s?.ToUpperInvariant ()!).ToArray ();
 			return null;
 		}
 
-		// Body lines "text<TAB>code[<TAB>weight]" after the "..." header end; per char the highest percentage wins, else the first.
-		static Dictionary<char, string> ReadLuna ()
+		// Lines "0x6C49: "hàn,...",": per char below U+10000 its first reading, tone marks dropped, ü written V.
+		static Dictionary<char, string> ReadGoPinyin ()
 		{
-			var path = Environment.GetEnvironmentVariable ("RIME_LUNA_PINYIN_DICT") ?? "/usr/share/rime-data/luna_pinyin.dict.yaml";
-			var best = new Dictionary<char, (string code, double pct)> ();
-			bool body = false;
+			var path = Environment.GetEnvironmentVariable ("GO_PINYIN_DICT") ?? "/usr/share/gocode/src/github.com/mozillazg/go-pinyin/pinyin_dict.go";
+			var table = new Dictionary<char, string> ();
 			foreach (var line in File.ReadLines (path)) {
-				if (!body) {
-					body = line.TrimEnd () == "...";
+				var f = line.Trim ().Split (": \"");
+				if (f.Length != 2 || !f [0].StartsWith ("0x")
+						|| !int.TryParse (f [0].AsSpan (2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out var code) || code > 0xFFFF)
 					continue;
-				}
-				var f = line.Split ('\t');
-				if (f.Length < 2 || f [0].Length != 1 || line.StartsWith ('#'))
-					continue;
-				double pct = f.Length > 2 && f [2].Trim ().EndsWith ('%')
-					&& double.TryParse (f [2].Trim ().TrimEnd ('%'), NumberStyles.Float, CultureInfo.InvariantCulture, out var p) ? p : -1;
-				if (!best.TryGetValue (f [0] [0], out var b) || pct > b.pct)
-					best [f [0] [0]] = (f [1].Trim (), pct);
+				var first = f [1].Split (',', '"') [0].Normalize (NormalizationForm.FormD).Replace ("u\u0308", "v");
+				table [(char) code] = string.Concat (first.Where (ch => CharUnicodeInfo.GetUnicodeCategory (ch) != UnicodeCategory.NonSpacingMark)).ToUpperInvariant ();
 			}
-			return best.ToDictionary (kv => kv.Key, kv => kv.Value.code.ToUpperInvariant ());
+			return table;
 		}
 
 		public class Config {
