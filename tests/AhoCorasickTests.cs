@@ -1,3 +1,4 @@
+using Android.Runtime;
 using Java.Lang;
 using Org.AhoCorasick.Interval;
 using Org.AhoCorasick.Trie;
@@ -57,6 +58,7 @@ public class AhoCorasickTests {
 		Assert.Equal ([false, true, false], tokens.Select (t => t.IsMatch));
 		Assert.Equal ("she", tokens [1].Emit.Keyword);
 		Assert.Null (tokens [0].Emit);
+		Assert.Equal (["hers"], Trie.Builder ().AddKeywords ("he", "hers").Build ().Tokenize ("hers").Select (t => t.Fragment));
 	}
 
 	class Collector (string refused = "") : Java.Lang.Object, IStatefulEmitHandler {
@@ -67,6 +69,10 @@ public class AhoCorasickTests {
 			Emits!.Add (emit);
 			return emit!.Keyword != refused;
 		}
+	}
+
+	[Register ("tests/NamedCollector")]
+	class NamedCollector : Collector {
 	}
 
 	[Fact]
@@ -80,6 +86,9 @@ public class AhoCorasickTests {
 		var stateful = new Collector ();
 		var result = trie.ParseText ("ushers", (IStatefulEmitHandler) stateful)!.ToList ();
 		Assert.Equal (stateful.Emits!, result!);
+		var named = new NamedCollector ();
+		trie.ParseText ("ushers", (IEmitHandler) named);
+		Assert.Equal (3, named.Emits!.Count);
 
 		// With StopOnHit the first emit that the handler takes ends the parse; a refused one does not.
 		var picky = new Collector ("she");

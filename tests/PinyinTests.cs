@@ -19,6 +19,11 @@ public class PinyinTests {
 		public override IDictionary<string, string []> Mapping () => new Dictionary<string, string []> { ["银行"] = ["yin", "hang"] };
 	}
 
+	class OwnDict : Java.Lang.Object, IPinyinDict {
+		public string []? ToPinyin (string? word) => word == "银行" ? ["YIN", "HANG"] : null;
+		public ICollection<string> Words () => new HashSet<string> { "银行" };
+	}
+
 	public PinyinTests () => PinyinHelper.Init (null!);
 
 	[Fact]
@@ -70,6 +75,10 @@ public class PinyinTests {
 
 		PinyinHelper.Init (PinyinHelper.NewConfig ().With (new BankDict ()));
 		Assert.Equal ("ZHONG,GUO,YIN,HANG", PinyinHelper.GetPinyin ("中国银行", ","));
+		var own = new OwnDict ();
+		PinyinHelper.Init (PinyinHelper.NewConfig ().With (own));
+		Assert.Equal ("ZHONG,GUO,YIN,HANG", PinyinHelper.GetPinyin ("中国银行", ","));
+		Assert.True (PinyinHelper.PinyinDicts.Contains (own));
 	}
 
 	[Fact]

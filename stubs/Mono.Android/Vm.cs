@@ -120,7 +120,8 @@ namespace StandIn {
 				return peers.TryGetValue (target, out var p) ? p : null;
 		}
 
-		static bool IsUserType (Type type) => type.Assembly != typeof (Vm).Assembly && !type.IsDefined (typeof (RegisterAttribute), false);
+		// Binding classes say DoNotGenerateAcw; a caller's class may name its Java class with [Register] too.
+		static bool IsUserType (Type type) => type.Assembly != typeof (Vm).Assembly && type.GetCustomAttribute<RegisterAttribute> (false) is not { DoNotGenerateAcw: true };
 
 		internal static object? GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
@@ -486,6 +487,10 @@ namespace StandIn {
 
 		public class PeerProxy : DispatchProxy {
 			internal object Target = null!;
+
+			// A Java-side collection that holds this proxy finds the caller's object in it.
+			public override bool Equals (object? obj) => ReferenceEquals (obj, Target) || obj is PeerProxy p && ReferenceEquals (p.Target, Target);
+			public override int GetHashCode () => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode (Target);
 
 			protected override object? Invoke (MethodInfo? method, object? []? args) =>
 				Call (Target, method!.Name, "(" + string.Concat (method.GetParameters ().Select (p => Descriptor (p.ParameterType))) + ")" + Descriptor (method.ReturnType), args ?? []);

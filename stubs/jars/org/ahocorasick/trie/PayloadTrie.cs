@@ -110,13 +110,14 @@ namespace org.ahocorasick.trie {
 		public PayloadEmit? firstMatch (string? text) => (PayloadEmit?) parseText (text).FirstOrDefault ();
 		public bool containsMatch (string? text) => firstMatch (text) != null;
 
-		// Fragments and matches in text order; a match overlapping the previous one is skipped.
+		// Fragments and matches in text order, the longer first where two start together; a match
+		// overlapping the previous one is skipped.
 		public ICollection<object?> tokenize (string? text)
 		{
 			text ??= "";
 			var tokens = new List<object?> ();
 			int last = 0;
-			foreach (var e in parseText (text).Cast<PayloadEmit> ()) {
+			foreach (var e in parseText (text).Cast<PayloadEmit> ().OrderBy (e => e.getStart ()).ThenByDescending (e => e.getEnd ())) {
 				if (e.getStart () < last)
 					continue;
 				if (e.getStart () > last)
