@@ -139,7 +139,7 @@ namespace Org.AhoCorasick.Trie {
 			// the Java object without waiting for collection. Null stays null.
 			global::Java.Lang.String? jls_text = text == null ? null : new global::Java.Lang.String (text);
 			var __ret = ContainsMatch ((global::Java.Lang.ICharSequence?)jls_text);
-			if (jls_text != null) ((global::Java.Lang.Object)jls_text).Dispose ();
+			jls_text?.Dispose ();
 			return __ret;
 		}
 
@@ -184,7 +184,7 @@ namespace Org.AhoCorasick.Trie {
 		{
 			global::Java.Lang.String? jls_text = text == null ? null : new global::Java.Lang.String (text);
 			var __ret = FirstMatch ((global::Java.Lang.ICharSequence?)jls_text);
-			if (jls_text != null) ((global::Java.Lang.Object)jls_text).Dispose ();
+			jls_text?.Dispose ();
 			return __ret;
 		}
 
@@ -229,7 +229,7 @@ namespace Org.AhoCorasick.Trie {
 		{
 			global::Java.Lang.String? jls_text = text == null ? null : new global::Java.Lang.String (text);
 			var __ret = ParseText ((global::Java.Lang.ICharSequence?)jls_text);
-			if (jls_text != null) ((global::Java.Lang.Object)jls_text).Dispose ();
+			jls_text?.Dispose ();
 			return __ret;
 		}
 
@@ -261,7 +261,7 @@ namespace Org.AhoCorasick.Trie {
 				__args [0] = new JniArgumentValue (native_text);
 				// The handler must derive from Java.Lang.Object, as the cast throws for any other
 				// implementation. A null handler passes a Java null.
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) (object) emitHandler)?.Handle ?? IntPtr.Zero);
+				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) emitHandler)?.Handle ?? IntPtr.Zero);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("parseText.(Ljava/lang/CharSequence;Lorg/ahocorasick/trie/handler/PayloadEmitHandler;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_text);
@@ -277,7 +277,7 @@ namespace Org.AhoCorasick.Trie {
 		{
 			global::Java.Lang.String? jls_text = text == null ? null : new global::Java.Lang.String (text);
 			ParseText ((global::Java.Lang.ICharSequence?)jls_text, emitHandler);
-			if (jls_text != null) ((global::Java.Lang.Object)jls_text).Dispose ();
+			jls_text?.Dispose ();
 		}
 
 		static Delegate cb_parseText_Ljava_lang_CharSequence_Lorg_ahocorasick_trie_handler_StatefulPayloadEmitHandler_;
@@ -307,7 +307,7 @@ namespace Org.AhoCorasick.Trie {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_text);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) (object) emitHandler)?.Handle ?? IntPtr.Zero);
+				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) emitHandler)?.Handle ?? IntPtr.Zero);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("parseText.(Ljava/lang/CharSequence;Lorg/ahocorasick/trie/handler/StatefulPayloadEmitHandler;)Ljava/util/Collection;", this, __args);
 				return global::Android.Runtime.JavaCollection.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -322,7 +322,7 @@ namespace Org.AhoCorasick.Trie {
 		{
 			global::Java.Lang.String? jls_text = text == null ? null : new global::Java.Lang.String (text);
 			var __ret = ParseText ((global::Java.Lang.ICharSequence?)jls_text, emitHandler);
-			if (jls_text != null) ((global::Java.Lang.Object)jls_text).Dispose ();
+			jls_text?.Dispose ();
 			return __ret;
 		}
 

@@ -205,7 +205,7 @@ namespace Org.AhoCorasick.Trie
 			const string __id = "addEmit.(Ljava/lang/String;)V";
 			// Creates a Java string local reference. It is released in finally, even when the Java
 			// call throws.
-			var native_keyword = Android.Runtime.JNIEnv.NewString ((String)keyword);
+			var native_keyword = Android.Runtime.JNIEnv.NewString (keyword);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_keyword);
@@ -305,7 +305,7 @@ namespace Org.AhoCorasick.Trie
 		public virtual unsafe State AddState (string keyword)
 		{
 			const string __id = "addState.(Ljava/lang/String;)Lorg/ahocorasick/trie/State;";
-			var native_keyword = Android.Runtime.JNIEnv.NewString ((String)keyword);
+			var native_keyword = Android.Runtime.JNIEnv.NewString (keyword);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_keyword);

@@ -52,7 +52,7 @@ namespace Org.AhoCorasick.Trie
 
 			// fragment becomes a Java string local reference, deleted once the constructor call is
 			// over.
-			var native_fragment = JNIEnv.NewString ((String)fragment);
+			var native_fragment = JNIEnv.NewString (fragment);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_fragment);

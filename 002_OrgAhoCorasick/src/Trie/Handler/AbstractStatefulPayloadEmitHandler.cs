@@ -161,8 +161,7 @@ namespace Org.AhoCorasick.Trie.Handler
 				
 				// The Java object's own emit implementation runs, since the invoker has no managed
 				// logic of its own.
-				var lref = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return lref;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 			}
 			} finally {

@@ -146,8 +146,7 @@ namespace Org.AhoCorasick.Trie.Handler
 			
 			try {
 				
-				var lref = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return lref;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 			}
 			} finally {
